@@ -1,0 +1,6 @@
+namespace Monopoly
+{
+	public class Game
+	{
+	}
+}
