@@ -169,9 +169,8 @@ namespace Monopoly
 			stream.Append("TradeItems[cash = ");
 			stream.Append(cash);
 			stream.Append(", property = {");
-			// Select throws if property is null, which is the case in a default TradeItems; the
-			// list must be set before calling ToString.
-			stream.Append(string.Join(", ", property.Select(space => space.Name)));
+			// a side with no property list is written as empty
+			stream.Append(string.Join(", ", (property ?? []).Select(space => space.Name)));
 			stream.Append("}, cards = ");
 			stream.Append(cards);
 			stream.Append("]");

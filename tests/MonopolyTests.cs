@@ -41,4 +41,9 @@ public class MonopolyTests
 		Assert.Equal("Trade[offerrer = 0, recipient = 1, offer = TradeItems[cash = 100, property = {Elm Street, Oak Avenue}, cards = 1], request = TradeItems[cash = 0, property = {North Railway}, cards = 0]]", trade.ToString());
 	}
 
+	[Fact]
+	public void CashOnlySideIsWrittenWithNoProperty()
+	{
+		Assert.Equal("TradeItems[cash = 200, property = {}, cards = 0]", new TradeItems { cash = 200 }.ToString());
+	}
 }
